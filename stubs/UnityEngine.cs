@@ -394,7 +394,7 @@ namespace UnityEngine
 
         internal static GameObject Copy(GameObject original, Transform parent)
         {
-            GameObject copy = new GameObject(original.name) { tag = original.tag, kept = false };
+            GameObject copy = new GameObject(original.name) { tag = original.tag };
             copy.SetActive(original.activeSelf);
             if (parent != null) copy.transform.SetParent(parent, false);
             copy.transform.localPosition = original.transform.localPosition;
