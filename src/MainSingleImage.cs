@@ -10,7 +10,7 @@ public class MainSingleImage : MonoBehaviour
     public GameObject backgroundpanel;
     /// <summary>
     /// Toggles the sticker panel. Pressing it while open closes all four panels. Opening it hides
-    /// the jewel and colour panels and swaps the tab button sprites to match.
+    /// the jewel, colour and background panels and swaps the tab button sprites to match.
     /// </summary>
     public void Sticker()
     {
@@ -35,6 +35,7 @@ public class MainSingleImage : MonoBehaviour
             stickers.SetActive(true);
             jewels.SetActive(false);
             colorpanel.SetActive(false);
+            backgroundpanel.SetActive(false);
             GameObject Image = GameObject.Find("Stickers1");
             UnityEngine.UI.Image image = Image.GetComponent<UnityEngine.UI.Image>();
             Sprite spr = Resources.Load<Sprite>("Stickers/stickers");

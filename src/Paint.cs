@@ -173,13 +173,15 @@ public class Paint : MonoBehaviour {
 		GameObject.Find("temp55").GetComponent<BoxCollider>().enabled=false;
 	}
 	/// <summary>
-	/// Copies the painted nail onto all five finger anchors. The copies are not renamed, so
-	/// Back_Toggle cannot find them by name.
+	/// Copies the painted nail onto all five finger anchors, first removing the copies that the
+	/// last call kept in ExtraPaint. The copies are not renamed, so Back_Toggle cannot find them
+	/// by name.
 	/// </summary>
 	void Apply_To_All(){
 		for(int i=0;i<ExtraPaint.Length;i++){
 			Destroy(ExtraPaint[i]);
 		}
+		ExtraPaint=new GameObject[5];
 		GameObject.Find("temp").GetComponent<BoxCollider>().enabled=false;
 		GameObject.Find("temp2").GetComponent<BoxCollider>().enabled=false;
 		GameObject.Find("temp3").GetComponent<BoxCollider>().enabled=false;
@@ -196,23 +198,28 @@ public class Paint : MonoBehaviour {
 		paintObject1 = Instantiate(GameObject.Find("Paint_Manue"), GameObject.Find("temp").transform.position, GameObject.Find("temp").transform.rotation) as GameObject;
 		paintObject1.transform.parent=GameObject.Find("hand").transform;
 		paintObject1.transform.localScale=GameObject.Find("temp").transform.localScale;
+		ExtraPaint[0]=paintObject1;
 		
 		paintObject1 = Instantiate(GameObject.Find("Paint_Manue"), GameObject.Find("temp2").transform.position, GameObject.Find("temp2").transform.rotation) as GameObject;
 		paintObject1.transform.parent=GameObject.Find("hand").transform;
 		paintObject1.transform.localScale=GameObject.Find("temp2").transform.localScale;
+		ExtraPaint[1]=paintObject1;
 		
 		paintObject1 = Instantiate(GameObject.Find("Paint_Manue"), GameObject.Find("temp3").transform.position, GameObject.Find("temp3").transform.rotation) as GameObject;
 		paintObject1.transform.parent=GameObject.Find("hand").transform;
 		// The last three fingers use a fixed scale of 0.26 instead of their anchor's scale.
 		paintObject1.transform.localScale=new Vector3(0.26f,0.26f,0.26f);
+		ExtraPaint[2]=paintObject1;
 		
 		paintObject1 = Instantiate(GameObject.Find("Paint_Manue"), GameObject.Find("temp4").transform.position, GameObject.Find("temp4").transform.rotation) as GameObject;
 		paintObject1.transform.parent=GameObject.Find("hand").transform;
 		paintObject1.transform.localScale=new Vector3(0.26f,0.26f,0.26f);
+		ExtraPaint[3]=paintObject1;
 		
 		paintObject1 = Instantiate(GameObject.Find("Paint_Manue"), GameObject.Find("temp5").transform.position, GameObject.Find("temp5").transform.rotation) as GameObject;
 		paintObject1.transform.parent=GameObject.Find("hand").transform;
 		paintObject1.transform.localScale=new Vector3(0.26f,0.26f,0.26f);
+		ExtraPaint[4]=paintObject1;
 	}
 	/// <summary>
 	/// Returns from the hand scene to the paint scene. GetComponentsInChildren includes

@@ -121,12 +121,11 @@ public class Single_Main : MonoBehaviour
         }
         else
         {
-            // This branch does not touch colorspanel2, so if it was open it stays visible
-            // alongside the patterns panel.
             patterns.SetActive(true);
             colorspanel.SetActive(false);
             stickers.SetActive(false);
             jewels.SetActive(false);
+            colorspanel2.SetActive(false);
 
             GameObject img8 = GameObject.Find("Patterns");
             Image img28 = img8.GetComponent<Image>();

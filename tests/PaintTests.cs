@@ -127,11 +127,13 @@ public class PaintTests : Play
     }
 
     [Fact]
-    public void ApplyToAllCopiesTheNailOntoAllFiveFingers()
+    public void ApplyToAllCopiesTheNailOntoAllFiveFingersInPlaceOfItsLastCopies()
     {
-        Run("rect1 Apply_To_All");
+        Run("rect1 toggle", "rect1 Apply_To_All");
         Assert.Equal(10, Children("hand").Count(g => g.name == "Paint_Manue(Clone)"));
         Assert.True(!ColliderOn("temp2") && ColliderOn("temp22"));
+        Run("rect1 Back_Toggle1", "rect1 toggle", "rect1 Apply_To_All");
+        Assert.Equal(10, Children("hand").Count(g => g.name == "Paint_Manue(Clone)"));
     }
 
     [Fact]
