@@ -3,7 +3,6 @@ using System;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using FyberPlugin;
-using FyberLitJson;
 
 
 /// <summary>
