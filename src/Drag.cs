@@ -39,16 +39,7 @@ public class Drag : MonoBehaviour
 
         
         offset = gameObject.transform.position - Camera.main.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, screenPoint.z));
-
-
-        Vector3 worldPoint = new Vector3(Input.mousePosition.x,
-                                          Input.mousePosition.y,
-                                          screenPoint.z);
-        Vector3 mousePosition = Camera.main.ScreenToWorldPoint(worldPoint);
         setPosOnUP = gameObject.transform.position;
-
-        // Flattened to z = 0 so stamped paint lies on the 2D plane.
-        mousePosition = new Vector3(mousePosition.x, mousePosition.y, 0);
 
         if (ActionDownEvent != null)
         {
@@ -79,7 +70,7 @@ public class Drag : MonoBehaviour
                 {
                     if (mousePosition.y < GameObject.Find("rect1").GetComponent<Renderer>().bounds.max.y)
                     {
-                        GameObject Prefabs_Obj = (GameObject)Instantiate(GameObject.Find("Paint"), mousePosition, Quaternion.identity) as GameObject;
+                        GameObject Prefabs_Obj = Instantiate(GameObject.Find("Paint"), mousePosition, Quaternion.identity) as GameObject;
                         // OnMouseUp and toggle collect the stamps by this tag.
                         Prefabs_Obj.tag = "Finish";
                         Prefabs_Obj.GetComponent<Image>().rectTransform.localScale = Vector3.one;
@@ -111,7 +102,6 @@ public class Drag : MonoBehaviour
         paintObject1.transform.SetParent(GameObject.Find("HandPanel").transform);
         // This scale is local to HandPanel, so it is set after reparenting.
         paintObject1.transform.localScale = new Vector3(1.3f, 1.5f, 1f);
-        GameObject prefabsTest = GameObject.Find("Test_PrefAbs");
 
         if (ActionUpEvent != null)
         {

@@ -36,11 +36,7 @@ public class Paint : MonoBehaviour {
 	void OnMouseDown() {
 		// The world position is taken at the depth held in screenPoint.
 		offset = gameObject.transform.position - Camera.main.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, screenPoint.z));
-		Vector3 position = new Vector3(Input.mousePosition.x,Input.mousePosition.y,screenPoint.z);
-		Vector3 temp = Camera.main.ScreenToWorldPoint(position);
 		setPosOnUP=gameObject.transform.position;
-		// Flattened to z = 0 so the point lies on the 2D sprite plane.
-		temp=new Vector3(temp.x,temp.y,0);
 		if(ActionDownEvent!=null){
 			ActionDownEvent();
 		}
@@ -87,7 +83,6 @@ public class Paint : MonoBehaviour {
 		Cursor.visible=true;
 		gameObject.transform.position=setPosOnUP;
 		ArrayList_Paint=GameObject.FindGameObjectsWithTag("Finish");
-		GameObject temp=GameObject.Find("Test_PrefAbs");
 
 		if(ActionUpEvent!=null){
 			ActionUpEvent();
