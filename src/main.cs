@@ -30,10 +30,7 @@ public class main : MonoBehaviour
 
 			// Icons are found by object name; renaming "colorbrush", "nails", "singlenail", "skin"
 			// or "background" breaks every method here with a null reference.
-			GameObject img0555 = GameObject.Find("colorbrush");
-			Image img2555 = img0555.GetComponent<Image>();
-			Sprite newImage077 = Resources.Load<Sprite>("BottomPanel/color-inactive");
-			img2555.sprite = newImage077;
+			GameObject.Find("colorbrush").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/color-inactive");
 		}
 		else
 		{
@@ -44,34 +41,19 @@ public class main : MonoBehaviour
 			nailstylepanel.SetActive(false);
 			backgroundpanel.SetActive(false);
 
-			GameObject img2 = GameObject.Find("colorbrush");
-			Image img22 = img2.GetComponent<Image>();
-			Sprite newImage = Resources.Load<Sprite>("BottomPanel/color");
-			img22.sprite = newImage;
+			GameObject.Find("colorbrush").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/color");
 
 			// The other four icons are set inactive so only the opened panel's icon shows as
 			// active.
-			GameObject img233 = GameObject.Find("nails");
-			Image img2233 = img233.GetComponent<Image>();
-			Sprite newImage033 = Resources.Load<Sprite>("BottomPanel/nail-looks-inactive");
-			img2233.sprite = newImage033;
+			GameObject.Find("nails").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/nail-looks-inactive");
 
-			GameObject img42 = GameObject.Find("singlenail");
-			Image img242 = img42.GetComponent<Image>();
-			Sprite newImage12 = Resources.Load<Sprite>("BottomPanel/shape-inactive");
-			img242.sprite = newImage12;
+			GameObject.Find("singlenail").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/shape-inactive");
 
 
-			GameObject img3 = GameObject.Find("skin");
-			Image img23 = img3.GetComponent<Image>();
-			Sprite newImage1 = Resources.Load<Sprite>("BottomPanel/skin-inactive");
-			img23.sprite = newImage1;
+			GameObject.Find("skin").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/skin-inactive");
 
 
-			GameObject img32 = GameObject.Find("background");
-			Image img232 = img32.GetComponent<Image>();
-			Sprite newImage2 = Resources.Load<Sprite>("BottomPanel/background-inactive");
-			img232.sprite = newImage2;
+			GameObject.Find("background").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/background-inactive");
 
 
 		}
@@ -89,10 +71,7 @@ public class main : MonoBehaviour
 			nailstylepanel.SetActive(false);
 			backgroundpanel.SetActive(false);
 
-			GameObject img22 = GameObject.Find("nails");
-			Image img22222 = img22.GetComponent<Image>();
-			Sprite newImage22 = Resources.Load<Sprite>("BottomPanel/nail-looks-inactive");
-			img22222.sprite = newImage22;
+			GameObject.Find("nails").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/nail-looks-inactive");
 		}
 		else
 		{
@@ -102,31 +81,16 @@ public class main : MonoBehaviour
 			nailstylepanel.SetActive(false);
 			backgroundpanel.SetActive(false);
 
-			GameObject img22 = GameObject.Find("nails");
-			Image img22222 = img22.GetComponent<Image>();
-			Sprite newImage22 = Resources.Load<Sprite>("BottomPanel/nail-looks");
-			img22222.sprite = newImage22;
+			GameObject.Find("nails").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/nail-looks");
 
 
-			GameObject img222 = GameObject.Find("colorbrush");
-			Image img2225 = img222.GetComponent<Image>();
-			Sprite newImage = Resources.Load<Sprite>("BottomPanel/color-inactive");
-			img2225.sprite = newImage;
+			GameObject.Find("colorbrush").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/color-inactive");
 
-			GameObject img23 = GameObject.Find("singlenail");
-			Image img233 = img23.GetComponent<Image>();
-			Sprite newImage1 = Resources.Load<Sprite>("BottomPanel/shape-inactive");
-			img233.sprite = newImage1;
+			GameObject.Find("singlenail").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/shape-inactive");
 
-			GameObject img24 = GameObject.Find("skin");
-			Image img242 = img24.GetComponent<Image>();
-			Sprite newImage2 = Resources.Load<Sprite>("BottomPanel/skin-inactive");
-			img242.sprite = newImage2;
+			GameObject.Find("skin").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/skin-inactive");
 
-			GameObject img25 = GameObject.Find("background");
-			Image img252 = img25.GetComponent<Image>();
-			Sprite newImage3 = Resources.Load<Sprite>("BottomPanel/background-inactive");
-			img252.sprite = newImage3;
+			GameObject.Find("background").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/background-inactive");
 
 
 		}
@@ -144,10 +108,7 @@ public class main : MonoBehaviour
 			skinpanel.SetActive(false);
 			backgroundpanel.SetActive(false);
 
-			GameObject img3 = GameObject.Find("singlenail");
-			Image img2245 = img3.GetComponent<Image>();
-			Sprite newImage1 = Resources.Load<Sprite>("BottomPanel/shape-inactive");
-			img2245.sprite = newImage1;
+			GameObject.Find("singlenail").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/shape-inactive");
 
 
 		}
@@ -160,31 +121,16 @@ public class main : MonoBehaviour
 			backgroundpanel.SetActive(false);
 
 
-			GameObject img3 = GameObject.Find("singlenail");
-			Image img2245 = img3.GetComponent<Image>();
-			Sprite newImage1 = Resources.Load<Sprite>("BottomPanel/shape");
-			img2245.sprite = newImage1;
+			GameObject.Find("singlenail").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/shape");
 
 
-			GameObject img5 = GameObject.Find("nails");
-			Image img535 = img5.GetComponent<Image>();
-			Sprite newImage2 = Resources.Load<Sprite>("BottomPanel/nail-looks-inactive");
-			img535.sprite = newImage2;
+			GameObject.Find("nails").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/nail-looks-inactive");
 
-			GameObject img6 = GameObject.Find("colorbrush");
-			Image img62 = img6.GetComponent<Image>();
-			Sprite newImage3 = Resources.Load<Sprite>("BottomPanel/color-inactive");
-			img62.sprite = newImage3;
+			GameObject.Find("colorbrush").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/color-inactive");
 
-			GameObject img77 = GameObject.Find("skin");
-			Image img7 = img77.GetComponent<Image>();
-			Sprite newImage4 = Resources.Load<Sprite>("BottomPanel/skin-inactive");
-			img7.sprite = newImage4;
+			GameObject.Find("skin").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/skin-inactive");
 
-			GameObject img88 = GameObject.Find("background");
-			Image img8 = img88.GetComponent<Image>();
-			Sprite newImage5 = Resources.Load<Sprite>("BottomPanel/background-inactive");
-			img8.sprite = newImage5;
+			GameObject.Find("background").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/background-inactive");
 		}
 	}
 
@@ -201,10 +147,7 @@ public class main : MonoBehaviour
 			nailstylepanel.SetActive(false);
 			backgroundpanel.SetActive(false);
 
-			GameObject img3 = GameObject.Find("skin");
-			Image img23 = img3.GetComponent<Image>();
-			Sprite newImage1 = Resources.Load<Sprite>("BottomPanel/skin-inactive");
-			img23.sprite = newImage1;
+			GameObject.Find("skin").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/skin-inactive");
 		}
 		else
 		{
@@ -216,31 +159,16 @@ public class main : MonoBehaviour
 
 
 
-			GameObject img = GameObject.Find("skin");
-			Image img2 = img.GetComponent<Image>();
-			Sprite newImage33 = Resources.Load<Sprite>("BottomPanel/skin");
-			img2.sprite = newImage33;
+			GameObject.Find("skin").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/skin");
 
 
-			GameObject img5 = GameObject.Find("nails");
-			Image img535 = img5.GetComponent<Image>();
-			Sprite newImage2 = Resources.Load<Sprite>("BottomPanel/nail-looks-inactive");
-			img535.sprite = newImage2;
+			GameObject.Find("nails").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/nail-looks-inactive");
 
-			GameObject img6 = GameObject.Find("colorbrush");
-			Image img62 = img6.GetComponent<Image>();
-			Sprite newImage3 = Resources.Load<Sprite>("BottomPanel/color-inactive");
-			img62.sprite = newImage3;
+			GameObject.Find("colorbrush").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/color-inactive");
 
-			GameObject img77 = GameObject.Find("singlenail");
-			Image img7 = img77.GetComponent<Image>();
-			Sprite newImage4 = Resources.Load<Sprite>("BottomPanel/shape-inactive");
-			img7.sprite = newImage4;
+			GameObject.Find("singlenail").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/shape-inactive");
 
-			GameObject img88 = GameObject.Find("background");
-			Image img8 = img88.GetComponent<Image>();
-			Sprite newImage5 = Resources.Load<Sprite>("BottomPanel/background-inactive");
-			img8.sprite = newImage5;
+			GameObject.Find("background").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/background-inactive");
 		}
 	}
 
@@ -258,10 +186,7 @@ public class main : MonoBehaviour
 			nailspanel.SetActive(false);
 			skinpanel.SetActive(false);
 			nailstylepanel.SetActive(false);
-			GameObject img3 = GameObject.Find("background");
-			Image img23 = img3.GetComponent<Image>();
-			Sprite newImage1 = Resources.Load<Sprite>("BottomPanel/background-inactive");
-			img23.sprite = newImage1;
+			GameObject.Find("background").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/background-inactive");
 		}
 		else
 		{
@@ -272,31 +197,16 @@ public class main : MonoBehaviour
 			backgroundpanel.SetActive(true);
 
 
-			GameObject img = GameObject.Find("background");
-			Image img2 = img.GetComponent<Image>();
-			Sprite newImage33 = Resources.Load<Sprite>("BottomPanel/background");
-			img2.sprite = newImage33;
+			GameObject.Find("background").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/background");
 
 
-			GameObject img5 = GameObject.Find("nails");
-			Image img535 = img5.GetComponent<Image>();
-			Sprite newImage2 = Resources.Load<Sprite>("BottomPanel/nail-looks-inactive");
-			img535.sprite = newImage2;
+			GameObject.Find("nails").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/nail-looks-inactive");
 
-			GameObject img6 = GameObject.Find("colorbrush");
-			Image img62 = img6.GetComponent<Image>();
-			Sprite newImage3 = Resources.Load<Sprite>("BottomPanel/color-inactive");
-			img62.sprite = newImage3;
+			GameObject.Find("colorbrush").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/color-inactive");
 
-			GameObject img77 = GameObject.Find("singlenail");
-			Image img7 = img77.GetComponent<Image>();
-			Sprite newImage4 = Resources.Load<Sprite>("BottomPanel/shape-inactive");
-			img7.sprite = newImage4;
+			GameObject.Find("singlenail").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/shape-inactive");
 
-			GameObject img88 = GameObject.Find("skin");
-			Image img8 = img88.GetComponent<Image>();
-			Sprite newImage5 = Resources.Load<Sprite>("BottomPanel/skin-inactive");
-			img8.sprite = newImage5;
+			GameObject.Find("skin").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/skin-inactive");
 		}
 	}
 }
