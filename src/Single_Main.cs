@@ -51,10 +51,7 @@ public class Single_Main : MonoBehaviour
 
             // Only the colour icon is reset here; the other icons were already set inactive when
             // this panel was opened.
-            GameObject img0555 = GameObject.Find("colorbrush");
-            Image img2555 = img0555.GetComponent<Image>();
-            Sprite newImage077 = Resources.Load<Sprite>("BottomPanel/color-inactive");
-            img2555.sprite = newImage077;
+            GameObject.Find("colorbrush").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/color-inactive");
         }
         else
         {
@@ -70,31 +67,19 @@ public class Single_Main : MonoBehaviour
             // Each toolbar icon is looked up by object name every call; renaming "colorbrush",
             // "Patterns", "Sticker" or "Jewels" in the scene makes Find return null and
             // GetComponent throw.
-            GameObject img2 = GameObject.Find("colorbrush");
-            Image img22 = img2.GetComponent<Image>();
             // Resources.Load returns null if the path is missing under a Resources folder, which
             // would leave the icon blank instead of raising an error.
-            Sprite newImage = Resources.Load<Sprite>("BottomPanel/color");
-            img22.sprite = newImage;
+            GameObject.Find("colorbrush").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/color");
 
 
 
             // The other toolbar icons are forced to their inactive sprites so only the opened
             // panel's icon looks active.
-            GameObject img233 = GameObject.Find("Patterns");
-            Image img2233 = img233.GetComponent<Image>();
-            Sprite newImage033 = Resources.Load<Sprite>("Stickers/patterns-inactive");
-            img2233.sprite = newImage033;
+            GameObject.Find("Patterns").GetComponent<Image>().sprite = Resources.Load<Sprite>("Stickers/patterns-inactive");
 
-            GameObject img2677 = GameObject.Find("Sticker");
-            Image img22677 = img2677.GetComponent<Image>();
-            Sprite newImage0677 = Resources.Load<Sprite>("Stickers/stickers-inactive");
-            img22677.sprite = newImage0677;
+            GameObject.Find("Sticker").GetComponent<Image>().sprite = Resources.Load<Sprite>("Stickers/stickers-inactive");
 
-            GameObject img26771 = GameObject.Find("Jewels");
-            Image img226771 = img26771.GetComponent<Image>();
-            Sprite newImage06771 = Resources.Load<Sprite>("Stickers/jewels-inactive");
-            img226771.sprite = newImage06771;
+            GameObject.Find("Jewels").GetComponent<Image>().sprite = Resources.Load<Sprite>("Stickers/jewels-inactive");
 
 
         }
@@ -114,10 +99,7 @@ public class Single_Main : MonoBehaviour
             stickers.SetActive(false);
             jewels.SetActive(false);
             colorspanel2.SetActive(false);
-            GameObject img8 = GameObject.Find("Patterns");
-            Image img28 = img8.GetComponent<Image>();
-            Sprite newImaget = Resources.Load<Sprite>("Stickers/patterns-inactive");
-            img28.sprite = newImaget;
+            GameObject.Find("Patterns").GetComponent<Image>().sprite = Resources.Load<Sprite>("Stickers/patterns-inactive");
         }
         else
         {
@@ -127,26 +109,14 @@ public class Single_Main : MonoBehaviour
             jewels.SetActive(false);
             colorspanel2.SetActive(false);
 
-            GameObject img8 = GameObject.Find("Patterns");
-            Image img28 = img8.GetComponent<Image>();
-            Sprite newImaget = Resources.Load<Sprite>("Stickers/patterns");
-            img28.sprite = newImaget;
+            GameObject.Find("Patterns").GetComponent<Image>().sprite = Resources.Load<Sprite>("Stickers/patterns");
 
 
-            GameObject img42 = GameObject.Find("colorbrush");
-            Image img242 = img42.GetComponent<Image>();
-            Sprite newImage12 = Resources.Load<Sprite>("BottomPanel/color-inactive");
-            img242.sprite = newImage12;
+            GameObject.Find("colorbrush").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/color-inactive");
 
-            GameObject img2677 = GameObject.Find("Sticker");
-            Image img22677 = img2677.GetComponent<Image>();
-            Sprite newImage0677 = Resources.Load<Sprite>("Stickers/stickers-inactive");
-            img22677.sprite = newImage0677;
+            GameObject.Find("Sticker").GetComponent<Image>().sprite = Resources.Load<Sprite>("Stickers/stickers-inactive");
 
-            GameObject img26771 = GameObject.Find("Jewels");
-            Image img226771 = img26771.GetComponent<Image>();
-            Sprite newImage06771 = Resources.Load<Sprite>("Stickers/jewels-inactive");
-            img226771.sprite = newImage06771;
+            GameObject.Find("Jewels").GetComponent<Image>().sprite = Resources.Load<Sprite>("Stickers/jewels-inactive");
 
         }
     }
@@ -163,10 +133,7 @@ public class Single_Main : MonoBehaviour
             jewels.SetActive(false);
             colorspanel2.SetActive(false);
 
-            GameObject img2677 = GameObject.Find("Sticker");
-            Image img22677 = img2677.GetComponent<Image>();
-            Sprite newImage0677 = Resources.Load<Sprite>("Stickers/stickers-inactive");
-            img22677.sprite = newImage0677;
+            GameObject.Find("Sticker").GetComponent<Image>().sprite = Resources.Load<Sprite>("Stickers/stickers-inactive");
 
         }
         else
@@ -177,27 +144,15 @@ public class Single_Main : MonoBehaviour
             jewels.SetActive(false);
             colorspanel2.SetActive(false);
 
-            GameObject img233 = GameObject.Find("Patterns");
-            Image img2233 = img233.GetComponent<Image>();
-            Sprite newImage033 = Resources.Load<Sprite>("Stickers/patterns-inactive");
-            img2233.sprite = newImage033;
+            GameObject.Find("Patterns").GetComponent<Image>().sprite = Resources.Load<Sprite>("Stickers/patterns-inactive");
 
-            GameObject img42 = GameObject.Find("colorbrush");
-            Image img242 = img42.GetComponent<Image>();
-            Sprite newImage12 = Resources.Load<Sprite>("BottomPanel/color-inactive");
-            img242.sprite = newImage12;
+            GameObject.Find("colorbrush").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/color-inactive");
 
 
 
-            GameObject img26772 = GameObject.Find("Sticker");
-            Image img226772 = img26772.GetComponent<Image>();
-            Sprite newImage06772 = Resources.Load<Sprite>("Stickers/stickers");
-            img226772.sprite = newImage06772;
+            GameObject.Find("Sticker").GetComponent<Image>().sprite = Resources.Load<Sprite>("Stickers/stickers");
 
-            GameObject img26771 = GameObject.Find("Jewels");
-            Image img226771 = img26771.GetComponent<Image>();
-            Sprite newImage06771 = Resources.Load<Sprite>("Stickers/jewels-inactive");
-            img226771.sprite = newImage06771;
+            GameObject.Find("Jewels").GetComponent<Image>().sprite = Resources.Load<Sprite>("Stickers/jewels-inactive");
 
         }
     }
@@ -215,10 +170,7 @@ public class Single_Main : MonoBehaviour
             jewels.SetActive(false);
             colorspanel2.SetActive(false);
 
-            GameObject img26771 = GameObject.Find("Jewels");
-            Image img226771 = img26771.GetComponent<Image>();
-            Sprite newImage06771 = Resources.Load<Sprite>("Stickers/jewels-inactive");
-            img226771.sprite = newImage06771;
+            GameObject.Find("Jewels").GetComponent<Image>().sprite = Resources.Load<Sprite>("Stickers/jewels-inactive");
 
         }
         else
@@ -229,25 +181,13 @@ public class Single_Main : MonoBehaviour
             jewels.SetActive(true);
             colorspanel2.SetActive(false);
 
-            GameObject img233 = GameObject.Find("Patterns");
-            Image img2233 = img233.GetComponent<Image>();
-            Sprite newImage033 = Resources.Load<Sprite>("Stickers/patterns-inactive");
-            img2233.sprite = newImage033;
+            GameObject.Find("Patterns").GetComponent<Image>().sprite = Resources.Load<Sprite>("Stickers/patterns-inactive");
 
-            GameObject img42 = GameObject.Find("colorbrush");
-            Image img242 = img42.GetComponent<Image>();
-            Sprite newImage12 = Resources.Load<Sprite>("BottomPanel/color-inactive");
-            img242.sprite = newImage12;
+            GameObject.Find("colorbrush").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/color-inactive");
 
-            GameObject img2677 = GameObject.Find("Sticker");
-            Image img22677 = img2677.GetComponent<Image>();
-            Sprite newImage0677 = Resources.Load<Sprite>("Stickers/stickers-inactive");
-            img22677.sprite = newImage0677;
+            GameObject.Find("Sticker").GetComponent<Image>().sprite = Resources.Load<Sprite>("Stickers/stickers-inactive");
 
-            GameObject img26771 = GameObject.Find("Jewels");
-            Image img226771 = img26771.GetComponent<Image>();
-            Sprite newImage06771 = Resources.Load<Sprite>("Stickers/jewels");
-            img226771.sprite = newImage06771;
+            GameObject.Find("Jewels").GetComponent<Image>().sprite = Resources.Load<Sprite>("Stickers/jewels");
 
         }
     }
