@@ -15,18 +15,18 @@ public class Paint : MonoBehaviour {
 	public GameObject[]ArrayList_Paint, ExtraPaint;
 	public static Transform[]t,t1;
 	public GameObject slider;
-	int temp_Value1,temp_Value2,temp_Value3,temp_Value4,temp_Value5,colorName;
+	int copy_Finger1,copy_Finger2,copy_Finger3,copy_Finger4,copy_Finger5,restore_Count;
 	void Start(){
 		if(Sprite_Change.nail_Number==1){
-			temp_Value1=1;
+			copy_Finger1=1;
 		}else if(Sprite_Change.nail_Number==2){
-			temp_Value2=1;
+			copy_Finger2=1;
 		}else if(Sprite_Change.nail_Number==3){
-			temp_Value3=1;
+			copy_Finger3=1;
 		}else if(Sprite_Change.nail_Number==4){
-			temp_Value4=1;
+			copy_Finger4=1;
 		}else if(Sprite_Change.nail_Number==5){
-			temp_Value5=1;
+			copy_Finger5=1;
 		}
 	}
 	/// <summary>
@@ -102,37 +102,37 @@ public class Paint : MonoBehaviour {
 		slider.SetActive(false);
 		// Each flag is set to 1 at most once, in Start, and cleared here. A second toggle without
 		// a Back_Toggle in between therefore makes no copy.
-		if(temp_Value1==1){
-			temp_Value1=0;
+		if(copy_Finger1==1){
+			copy_Finger1=0;
 			Debug.Log("templlllllllllllllllllllllll");
 			paintObject1 = Instantiate(GameObject.Find("Paint_Manue"), GameObject.Find("temp").transform.position, GameObject.Find("temp").transform.rotation) as GameObject;
 			paintObject1.transform.parent=GameObject.Find("hand").transform;
 			paintObject1.transform.localScale=GameObject.Find("temp").transform.localScale;
 			paintObject1.name="Paint_Manue1";
 		}
-		if(temp_Value2==1){
-			temp_Value2=0;
+		if(copy_Finger2==1){
+			copy_Finger2=0;
 			paintObject1 = Instantiate(GameObject.Find("Paint_Manue"), GameObject.Find("temp2").transform.position, GameObject.Find("temp2").transform.rotation) as GameObject;
 			paintObject1.transform.parent=GameObject.Find("hand").transform;
 			paintObject1.transform.localScale=GameObject.Find("temp2").transform.localScale;
 			paintObject1.name="Paint_Manue2";
 		}
-		if(temp_Value3==1){
-			temp_Value3=0;
+		if(copy_Finger3==1){
+			copy_Finger3=0;
 			paintObject1 = Instantiate(GameObject.Find("Paint_Manue"), GameObject.Find("temp3").transform.position, GameObject.Find("temp3").transform.rotation) as GameObject;
 			paintObject1.transform.parent=GameObject.Find("hand").transform;
 			paintObject1.transform.localScale=GameObject.Find("temp3").transform.localScale;
 			paintObject1.name="Paint_Manue3";
 		}
-		if(temp_Value4==1){
-			temp_Value4=0;
+		if(copy_Finger4==1){
+			copy_Finger4=0;
 			paintObject1 = Instantiate(GameObject.Find("Paint_Manue"), GameObject.Find("temp4").transform.position, GameObject.Find("temp4").transform.rotation) as GameObject;
 			paintObject1.transform.parent=GameObject.Find("hand").transform;
 			paintObject1.transform.localScale=GameObject.Find("temp4").transform.localScale;
 			paintObject1.name="Paint_Manue4";
 		}
-		if(temp_Value5==1){
-			temp_Value5=0;
+		if(copy_Finger5==1){
+			copy_Finger5=0;
 			paintObject1 = Instantiate(GameObject.Find("Paint_Manue"), GameObject.Find("temp5").transform.position, GameObject.Find("temp5").transform.rotation) as GameObject;
 			paintObject1.transform.parent=GameObject.Find("hand").transform;
 			paintObject1.transform.localScale=GameObject.Find("temp5").transform.localScale;
@@ -229,18 +229,18 @@ public class Paint : MonoBehaviour {
 		// The flag was 0 after toggle, so the increment makes it 1 only on the first back step. It
 		// then pulls that finger's copy back under "Paint_Manue". Later back steps push it past 1
 		// and skip this block.
-		temp_Value1++;
-		if(temp_Value1==1){
+		copy_Finger1++;
+		if(copy_Finger1==1){
 			if(GameObject.Find("Paint_Manue1")){
 				GameObject.Find("Paint_Manue1").transform.parent=GameObject.Find("Paint_Manue").transform;
 				GameObject.Find("Paint_Manue1").transform.localScale=Vector3.one;
-				// colorName grows with every restore, so each restored copy gets a unique name.
+				// restore_Count grows with every restore, so each restored copy gets a unique name.
 				// For example, the third restore names it "013". Back_Toggle0 needs that unique
 				// name to find the copy.
-				colorName++;
-				GameObject.Find("Paint_Manue1").name="01"+colorName;
+				restore_Count++;
+				GameObject.Find("Paint_Manue1").name="01"+restore_Count;
 				// Invoke with a delay of 0 still runs later, not inside this call. Back_Toggle0
-				// then looks up the name built from colorName at that time.
+				// then looks up the name built from restore_Count at that time.
 				Invoke("Back_Toggle0",0f);
 			}
 			// Clears the shown pattern, sticker and jewel sprites so the paint scene starts
@@ -268,21 +268,21 @@ public class Paint : MonoBehaviour {
 	/// paint area.
 	/// </summary>
 	void Back_Toggle0(){
-		GameObject.Find("01"+colorName).transform.localPosition=new Vector3(0f,0f,0f);
-		GameObject.Find("01"+colorName).transform.localRotation=Quaternion.Euler(0f, 0f, 0f);
+		GameObject.Find("01"+restore_Count).transform.localPosition=new Vector3(0f,0f,0f);
+		GameObject.Find("01"+restore_Count).transform.localRotation=Quaternion.Euler(0f, 0f, 0f);
 	}
 	void Back_Toggle1(){
 		t=GameObject.Find("Paint_Manue").GetComponentsInChildren<Transform>();
 		for(int j=5;j<t.Length;j++){
 			Destroy(t[j].gameObject);
 		}		
-		temp_Value2++;
-		if(temp_Value2==1){
+		copy_Finger2++;
+		if(copy_Finger2==1){
 			if(GameObject.Find("Paint_Manue2")){
 				GameObject.Find("Paint_Manue2").transform.parent=GameObject.Find("Paint_Manue").transform;
 				GameObject.Find("Paint_Manue2").transform.localScale=Vector3.one;
-				colorName++;
-				GameObject.Find("Paint_Manue2").name="01"+colorName;
+				restore_Count++;
+				GameObject.Find("Paint_Manue2").name="01"+restore_Count;
 				Invoke("Back_Toggle0",0f);
 			}
 			GameObject.Find("pattern").GetComponent<SpriteRenderer>().sprite=null;
@@ -307,13 +307,13 @@ public class Paint : MonoBehaviour {
 		for(int j=5;j<t.Length;j++){
 			Destroy(t[j].gameObject);
 		}		
-		temp_Value3++;
-		if(temp_Value3==1){
+		copy_Finger3++;
+		if(copy_Finger3==1){
 			if(GameObject.Find("Paint_Manue3")){
 				GameObject.Find("Paint_Manue3").transform.parent=GameObject.Find("Paint_Manue").transform;
 				GameObject.Find("Paint_Manue3").transform.localScale=Vector3.one;
-				colorName++;
-				GameObject.Find("Paint_Manue3").name="01"+colorName;
+				restore_Count++;
+				GameObject.Find("Paint_Manue3").name="01"+restore_Count;
 				Invoke("Back_Toggle0",0f);
 			}
 			GameObject.Find("pattern").GetComponent<SpriteRenderer>().sprite=null;
@@ -338,13 +338,13 @@ public class Paint : MonoBehaviour {
 		for(int j=5;j<t.Length;j++){
 			Destroy(t[j].gameObject);
 		}		
-		temp_Value4++;
-		if(temp_Value4==1){
+		copy_Finger4++;
+		if(copy_Finger4==1){
 			if(GameObject.Find("Paint_Manue4")){
 				GameObject.Find("Paint_Manue4").transform.parent=GameObject.Find("Paint_Manue").transform;
 				GameObject.Find("Paint_Manue4").transform.localScale=Vector3.one;
-				colorName++;
-				GameObject.Find("Paint_Manue4").name="01"+colorName;
+				restore_Count++;
+				GameObject.Find("Paint_Manue4").name="01"+restore_Count;
 				Invoke("Back_Toggle0",0f);
 			}else{
 				Debug.Log("NOt found this object................");
@@ -371,13 +371,13 @@ public class Paint : MonoBehaviour {
 		for(int j=5;j<t.Length;j++){
 			Destroy(t[j].gameObject);
 		}		
-		temp_Value5++;
-		if(temp_Value5==1){
+		copy_Finger5++;
+		if(copy_Finger5==1){
 			if(GameObject.Find("Paint_Manue5")){
 				GameObject.Find("Paint_Manue5").transform.parent=GameObject.Find("Paint_Manue").transform;
 				GameObject.Find("Paint_Manue5").transform.localScale=Vector3.one;
-				colorName++;
-				GameObject.Find("Paint_Manue5").name="01"+colorName;
+				restore_Count++;
+				GameObject.Find("Paint_Manue5").name="01"+restore_Count;
 				Invoke("Back_Toggle0",0f);
 			}
 			GameObject.Find("pattern").GetComponent<SpriteRenderer>().sprite=null;
