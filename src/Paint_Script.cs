@@ -159,8 +159,7 @@ public class Paint_Script : MonoBehaviour
 		GameObject.Find ("sticker").GetComponent<BoxCollider2D>().enabled=true;
 		GameObject.Find ("jeweller").GetComponent<BoxCollider2D>().enabled=true;
 	}
-	//Paint Part //procedure 1---------------------------------------------------------------
-//Set 1=====paint
+	// Paint colours
 	void Paint_Sprite_Change1()
 	{
 		// Turning the nail collider on here is what allows paint to be applied after a colour is
@@ -203,7 +202,7 @@ public class Paint_Script : MonoBehaviour
 
 
 	
-	//Pattern Part //procedure 2-----------------------------
+	// Patterns
 	void Pattern_1()
 	{
 		// Paint.t acts only as a "has been set" flag here: if it is still null, no old pattern is
@@ -513,7 +512,7 @@ public class Paint_Script : MonoBehaviour
 		GameObject.Find("pattern").GetComponent<SpriteRenderer>().sprite = Resources.Load<Sprite>(@"Textures/s5c7");
 	}
 	
-//---- replace the sticker -------decoration part-------3	
+	// Stickers
 
 
 	public void Sticker_Sprite_Change1(string stiker_Name)
@@ -527,7 +526,7 @@ public class Paint_Script : MonoBehaviour
 	{
 		GameObject.Find ("sticker").GetComponent<SpriteRenderer> ().sprite = null;
 	}
-//---- replace the jewellers -------decoration part-------4	
+	// Jewels
 
 	void Jewellers_Sprite_Change1()
 	{
