@@ -268,8 +268,8 @@ public class Paint : MonoBehaviour {
 	/// paint area.
 	/// </summary>
 	void Back_Toggle0(){
-		GameObject.Find("01"+restore_Count).transform.localPosition=new Vector3(0f,0f,0f);
-		GameObject.Find("01"+restore_Count).transform.localRotation=Quaternion.Euler(0f, 0f, 0f);
+		GameObject.Find("01"+restore_Count).transform.localPosition=Vector3.zero;
+		GameObject.Find("01"+restore_Count).transform.localRotation=Quaternion.identity;
 	}
 	void Back_Toggle1(){
 		t=GameObject.Find("Paint_Manue").GetComponentsInChildren<Transform>();

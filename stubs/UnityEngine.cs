@@ -240,15 +240,6 @@ namespace UnityEngine
 
         public static Quaternion identity => new Quaternion { w = 1 };
 
-        /// <summary>Rotates z degrees about the z axis, then x about x, then y about y.</summary>
-        public static Quaternion Euler(float x, float y, float z) => About(y, 0, 1, 0) * About(x, 1, 0, 0) * About(z, 0, 0, 1);
-
-        static Quaternion About(float degrees, float ax, float ay, float az)
-        {
-            float s = (float)Math.Sin(degrees * Math.PI / 360);
-            return new Quaternion { x = ax * s, y = ay * s, z = az * s, w = (float)Math.Cos(degrees * Math.PI / 360) };
-        }
-
         public static Quaternion Inverse(Quaternion q) => new Quaternion { x = -q.x, y = -q.y, z = -q.z, w = q.w };
 
         public static Quaternion operator *(Quaternion a, Quaternion b) => new Quaternion
