@@ -23,11 +23,8 @@ public class MainSingleImage : MonoBehaviour
             backgroundpanel.SetActive(false);
             // GameObject.Find only finds active objects, so the "Stickers1" button must be active
             // here or GetComponent throws.
-            GameObject Image = GameObject.Find("Stickers1");
-            UnityEngine.UI.Image image = Image.GetComponent<UnityEngine.UI.Image>();
             // Resources.Load paths are relative to a Resources folder and take no file extension.
-            Sprite spr = Resources.Load<Sprite>("Stickers/stickers-inactive");
-            image.sprite = spr;
+            GameObject.Find("Stickers1").GetComponent<Image>().sprite = Resources.Load<Sprite>("Stickers/stickers-inactive");
 
         }
         else
@@ -36,19 +33,10 @@ public class MainSingleImage : MonoBehaviour
             jewels.SetActive(false);
             colorpanel.SetActive(false);
             backgroundpanel.SetActive(false);
-            GameObject Image = GameObject.Find("Stickers1");
-            UnityEngine.UI.Image image = Image.GetComponent<UnityEngine.UI.Image>();
-            Sprite spr = Resources.Load<Sprite>("Stickers/stickers");
-            image.sprite = spr;
+            GameObject.Find("Stickers1").GetComponent<Image>().sprite = Resources.Load<Sprite>("Stickers/stickers");
 
-            GameObject Image1 = GameObject.Find("Jewels");
-            UnityEngine.UI.Image image1 = Image1.GetComponent<UnityEngine.UI.Image>();
-            Sprite spr1 = Resources.Load<Sprite>("stickers/jewels-inactive");
-            image1.sprite = spr1;
-            GameObject Image2 = GameObject.Find("BackgroundPanel");
-            UnityEngine.UI.Image image2 = Image2.GetComponent<UnityEngine.UI.Image>();
-            Sprite spr2 = Resources.Load<Sprite>("BottomPanel/background-inactive");
-            image2.sprite = spr2;
+            GameObject.Find("Jewels").GetComponent<Image>().sprite = Resources.Load<Sprite>("stickers/jewels-inactive");
+            GameObject.Find("BackgroundPanel").GetComponent<Image>().sprite = Resources.Load<Sprite>("BottomPanel/background-inactive");
         }
     }
     
